@@ -40,8 +40,8 @@ namespace Millennium
             {
                 if (_ys.StartsWith("FF"))
                 {
-                    // This runs before the test at 61. An x digit of '7'–'B' with a y digit of '9'
-                    // returns 0 here, so 61 never returns 3 for it.
+                    // This runs before the x '1'–'B' test below. An x digit of '7'–'B' with a y digit
+                    // of '9' returns 0 here, so that test never returns 3 for it.
                     if (Convert.ToInt16(Convert.ToChar(_xs.Substring(2,1))) >= 55 &&Convert.ToInt16(Convert.ToChar(_xs.Substring(2,1))) <= 70)
                     {
                         if (Convert.ToInt16(Convert.ToChar(_ys.Substring(2,1))) >=49 && Convert.ToInt16(Convert.ToChar(_ys.Substring(2,1))) <=57)
@@ -115,8 +115,8 @@ namespace Millennium
                 }
                 else
                 {
-                    // Because this overlaps the test at 134, an x digit of '8'–'A' with a y digit
-                    // of '4'–'5' returns 2 here rather than 3.
+                    // Because this overlaps the x '1'–'A' test below, an x digit of '8'–'A' with a
+                    // y digit of '4'–'5' returns 2 here rather than 3.
                     if (Convert.ToInt16(Convert.ToChar(_xs.Substring(2, 1))) >= 56 &&Convert.ToInt16(Convert.ToChar(_xs.Substring(2, 1))) <= 70)
                     {
                         if (Convert.ToInt16(Convert.ToChar(_ys.Substring(2, 1))) >= 52 && Convert.ToInt16(Convert.ToChar(_ys.Substring(2, 1))) <= 68)
@@ -180,8 +180,8 @@ namespace Millennium
                 // This branch takes every x prefix other than "FF" and "FE", such as "00" or "01".
                 if (_ys.StartsWith("FF"))
                 {
-                    // This runs before the test at 203. An x digit of '3'–'6' with a y digit of
-                    // '8'–'9' returns 1 here, not 0.
+                    // This runs before the x '0'–'6' test below. An x digit of '3'–'6' with a y
+                    // digit of '8'–'9' returns 1 here, not 0.
                     if (Convert.ToInt16(Convert.ToChar(_xs.Substring(2, 1))) >= 51 &&Convert.ToInt16(Convert.ToChar(_xs.Substring(2, 1))) <= 68)
                     {
                         if (Convert.ToInt16(Convert.ToChar(_ys.Substring(2, 1))) >= 56 && Convert.ToInt16(Convert.ToChar(_ys.Substring(2, 1))) <= 70)
@@ -255,8 +255,8 @@ namespace Millennium
                 }
                 else
                 {
-                    // This runs before the test at 258. An x digit of '3'–'7' with a y digit of
-                    // '4' returns 2 here, not 1.
+                    // This runs before the x '3'–'D' test below. An x digit of '3'–'7' with a y
+                    // digit of '4' returns 2 here, not 1.
                     if (Convert.ToInt16(Convert.ToChar(_xs.Substring(2, 1))) >= 48 && Convert.ToInt16(Convert.ToChar(_xs.Substring(2, 1))) <= 55)
                     {
                         if (Convert.ToInt16(Convert.ToChar(_ys.Substring(2, 1))) >= 52 && Convert.ToInt16(Convert.ToChar(_ys.Substring(2, 1))) <= 69)
